@@ -7,6 +7,7 @@ public class StartupTests
 {
     [Theory]
     [InlineData("WpfApplication1", "WpfApplication1.MainWindow")]
+    [InlineData("WpfApplication5", "Infragistics.XamDataPresenter")]
     public void StartWindowCreatesItsType(string app, string type)
     {
         using var reader = new ResourceReader(Assembly.Load(app).GetManifestResourceStream(app + ".g.resources")!);

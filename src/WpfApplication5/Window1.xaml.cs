@@ -13,6 +13,7 @@ namespace WpfApplication5
         /// </summary>
         public MainWindow()
         {
+            InitializeComponent();
         }
     }
 }
